@@ -1,0 +1,6 @@
+namespace ConnectorInterfaces
+{
+    public interface IConnector
+    {
+    }
+}
